@@ -40,12 +40,12 @@ public class lsnsdeditTests
     [Fact]
     public void Open_logs_the_event_loads_Monday_and_fades_in()
     {
-        File.Delete(Beside("eventlog.txt"));
+        var log = Beside("eventlog.txt");
+        File.Delete(log);
         using var form = Open();
         Assert.Equal(Monday, Boxes(form));
         WaitFor(() => form.Opacity == 1.0);
-        WaitFor(() => File.Exists(Beside("eventlog.txt")) &&
-                      File.ReadAllText(Beside("eventlog.txt")).Contains("lsnsdedit打开了课程表编辑器"));
+        WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("lsnsdedit打开了课程表编辑器"));
     }
 
     [Fact]
@@ -62,14 +62,14 @@ public class lsnsdeditTests
     public void An_edit_saves_the_day_with_空_and_empty_as_two_spaces_and_signals_a_reload()
     {
         using var form = Open();
-        File.WriteAllText(Beside("liveport/dsktplsnrekey.dll"), "");
+        var key = Beside("liveport/dsktplsnrekey.dll");
+        File.WriteAllText(key, "");
         form.Controls["x1"].Text = "自习";
         form.Controls["x2"].Text = "(空)";
         form.Controls["x3"].Text = "";
-        WaitFor(() => File.ReadAllText(Beside("liveport/dsktplsnrekey.dll")) != "");
+        WaitFor(() => File.ReadAllText(key) != "");
         Assert.Equal("自习" + "    " + Monday.Substring(6), File.ReadAllText(Day("a")));
-        var signal = DateTime.Parse(File.ReadAllText(Beside("liveport/dsktplsnrekey.dll")));
-        Assert.InRange(DateTime.Now - signal, TimeSpan.Zero, TimeSpan.FromMinutes(1));
+        Assert.InRange(DateTime.Now - DateTime.Parse(File.ReadAllText(key)), TimeSpan.Zero, TimeSpan.FromMinutes(1));
     }
 
     [Fact]

@@ -225,8 +225,8 @@ public class lsnsdedit : Form
         if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(x12.Text, "", false) == 0) x12.Text = "  ";
         if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(x13.Text, "", false) == 0) x13.Text = "  ";
         System.IO.File.WriteAllText($@"{Application.StartupPath}\lib\user\lsnsd_{week}.dll",
-            x1.Text + x2.Text + x3.Text + x4.Text + x5.Text + x6.Text + x7.Text + x8.Text + x9.Text + x10.Text +
-            x11.Text + x12.Text + x13.Text);
+            string.Concat(Array.ConvertAll(new[] { x1.Text, x2.Text, x3.Text, x4.Text, x5.Text, x6.Text, x7.Text, x8.Text, x9.Text, x10.Text,
+            x11.Text, x12.Text, x13.Text }, TmText => Microsoft.VisualBasic.Strings.Mid(TmText + "  ", 1, 2))));
         System.IO.File.WriteAllText($@"{Application.StartupPath}\liveport\dsktplsnrekey.dll",
             Microsoft.VisualBasic.CompilerServices.Conversions.ToString(Microsoft.VisualBasic.DateAndTime.Now));
         savetimer.Enabled = false;

@@ -59,7 +59,7 @@ public class lsnsdeditTests
     }
 
     [Fact]
-    public void An_edit_saves_the_day_with_空_and_empty_as_two_spaces_and_signals_a_reload()
+    public void An_edit_saves_the_day_with_空_and_empty_as_two_spaces_typed_names_as_two_characters_and_signals_a_reload()
     {
         using var form = Open();
         var key = Beside("liveport/dsktplsnrekey.dll");
@@ -67,8 +67,10 @@ public class lsnsdeditTests
         form.Controls["x1"].Text = "自习";
         form.Controls["x2"].Text = "(空)";
         form.Controls["x3"].Text = "";
+        form.Controls["x4"].Text = "ICT";
+        form.Controls["x5"].Text = "A";
         WaitFor(() => File.ReadAllText(key) != "");
-        Assert.Equal("自习" + "    " + Monday.Substring(6), File.ReadAllText(Day("a")));
+        Assert.Equal("自习" + "    " + "IC" + "A " + Monday.Substring(10), File.ReadAllText(Day("a")));
         Assert.InRange(DateTime.Now - DateTime.Parse(File.ReadAllText(key)), TimeSpan.Zero, TimeSpan.FromMinutes(1));
     }
 

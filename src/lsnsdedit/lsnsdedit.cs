@@ -89,78 +89,65 @@ public class lsnsdedit : Form
     private void x1_SelectedIndexChanged(object sender, EventArgs e)
     {
         savetimer.Enabled = true;
-        savetimer.Enabled = true;
     }
 
     private void x2_SelectedIndexChanged(object sender, EventArgs e)
     {
-        savetimer.Enabled = true;
         savetimer.Enabled = true;
     }
 
     private void x3_SelectedIndexChanged(object sender, EventArgs e)
     {
         savetimer.Enabled = true;
-        savetimer.Enabled = true;
     }
 
     private void x4_SelectedIndexChanged(object sender, EventArgs e)
     {
-        savetimer.Enabled = true;
         savetimer.Enabled = true;
     }
 
     private void x5_SelectedIndexChanged(object sender, EventArgs e)
     {
         savetimer.Enabled = true;
-        savetimer.Enabled = true;
     }
 
     private void x6_SelectedIndexChanged(object sender, EventArgs e)
     {
-        savetimer.Enabled = true;
         savetimer.Enabled = true;
     }
 
     private void x7_SelectedIndexChanged(object sender, EventArgs e)
     {
         savetimer.Enabled = true;
-        savetimer.Enabled = true;
     }
 
     private void x8_SelectedIndexChanged(object sender, EventArgs e)
     {
-        savetimer.Enabled = true;
         savetimer.Enabled = true;
     }
 
     private void x9_SelectedIndexChanged(object sender, EventArgs e)
     {
         savetimer.Enabled = true;
-        savetimer.Enabled = true;
     }
 
     private void x10_SelectedIndexChanged(object sender, EventArgs e)
     {
-        savetimer.Enabled = true;
         savetimer.Enabled = true;
     }
 
     private void x11_SelectedIndexChanged(object sender, EventArgs e)
     {
         savetimer.Enabled = true;
-        savetimer.Enabled = true;
     }
 
     private void x12_SelectedIndexChanged(object sender, EventArgs e)
     {
         savetimer.Enabled = true;
-        savetimer.Enabled = true;
     }
 
     private void x13_SelectedIndexChanged(object sender, EventArgs e)
     {
-        savetimer.Enabled = true;
         savetimer.Enabled = true;
     }
 

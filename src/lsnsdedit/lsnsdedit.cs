@@ -10,7 +10,7 @@ namespace lsnsdedit;
 [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
 public class lsnsdedit : Form
 {
-    private void Form1_Load(object sender, EventArgs e)
+    private void lsnsdedit_Load(object sender, EventArgs e)
     {
         var TmEventlog = "打开了课程表编辑器";
         Process.Start($@"{Application.StartupPath}\eventlogsmgr.exe", $@"{Application.ProductName}{TmEventlog}");
@@ -42,7 +42,7 @@ public class lsnsdedit : Form
             Dispose();
     }
 
-    private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+    private void weekx_SelectedIndexChanged(object sender, EventArgs e)
     {
         var TmText = weekx.Text;
         switch (TmText)
@@ -235,7 +235,7 @@ public class lsnsdedit : Form
 
     public lsnsdedit()
     {
-        Load += Form1_Load;
+        Load += lsnsdedit_Load;
         InitializeComponent();
     }
 
@@ -687,7 +687,7 @@ public class lsnsdedit : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = ComboBox1_SelectedIndexChanged;
+            EventHandler value2 = weekx_SelectedIndexChanged;
             var comboBox = _weekx;
             if (comboBox != null)
                 comboBox.SelectedIndexChanged -= value2;

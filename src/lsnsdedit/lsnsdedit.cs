@@ -12,8 +12,7 @@ public class lsnsdedit : Form
 {
     private void lsnsdedit_Load(object sender, EventArgs e)
     {
-        var TmEventlog = "打开了课程表编辑器";
-        Process.Start($@"{Application.StartupPath}\eventlogsmgr.exe", $@"{Application.ProductName}{TmEventlog}");
+        Process.Start($@"{Application.StartupPath}\eventlogsmgr.exe", $"{Application.ProductName}打开了课程表编辑器");
         weekx.Text = " 周一";
     }
 
@@ -44,8 +43,7 @@ public class lsnsdedit : Form
 
     private void weekx_SelectedIndexChanged(object sender, EventArgs e)
     {
-        var TmText = weekx.Text;
-        switch (TmText)
+        switch (weekx.Text)
         {
             case " 周一":
                 week = "a";

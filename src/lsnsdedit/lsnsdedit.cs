@@ -36,7 +36,7 @@ public class lsnsdedit : Form
 
     private void mk_op_to_0_Tick(object sender, EventArgs e)
     {
-        Opacity += -0.1;
+        Opacity -= 0.1;
         if (Opacity == 0.0)
             Dispose();
     }

@@ -155,14 +155,14 @@ public class lsnsdedit : Form
 
     private void PictureBox1_MouseDown(object sender, MouseEventArgs e)
     {
-        btlydzt = true;
+        dragging = true;
         x = Cursor.Position.X - Left;
         y = Cursor.Position.Y - Top;
     }
 
     private void PictureBox1_MouseMove(object sender, MouseEventArgs e)
     {
-        if (btlydzt)
+        if (dragging)
         {
             Top = Cursor.Position.Y - y;
             Left = Cursor.Position.X - x;
@@ -171,12 +171,12 @@ public class lsnsdedit : Form
 
     private void PictureBox1_MouseUp(object sender, MouseEventArgs e)
     {
-        btlydzt = false;
+        dragging = false;
     }
 
     private void label1_MouseDown(object sender, MouseEventArgs e)
     {
-        btlydzt = true;
+        dragging = true;
         x = Cursor.Position.X - Left;
         y = Cursor.Position.Y - Top;
     }
@@ -219,7 +219,7 @@ public class lsnsdedit : Form
 
     private void label1_MouseMove(object sender, MouseEventArgs e)
     {
-        if (btlydzt)
+        if (dragging)
         {
             Top = Cursor.Position.Y - y;
             Left = Cursor.Position.X - x;
@@ -228,7 +228,7 @@ public class lsnsdedit : Form
 
     private void label1_MouseUp(object sender, MouseEventArgs e)
     {
-        btlydzt = false;
+        dragging = false;
     }
 
     public lsnsdedit()
@@ -239,7 +239,7 @@ public class lsnsdedit : Form
 
     public string week;
 
-    public bool btlydzt;
+    public bool dragging;
 
     public int x;
 
